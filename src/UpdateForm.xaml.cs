@@ -13,12 +13,12 @@ namespace Project {
       this.CurrentVersionTextBlock.Text = Statics.CurrentVersion.ToString();
     }
 
-    private void Button_Click(object sender, RoutedEventArgs e) {
+    private void DownloadButton_Click(object sender, RoutedEventArgs e) {
       // Opens the URL with its default shell handler.
       System.Diagnostics.Process.Start(this.downloadURL);
     }
 
-    private void Button_Click_1(object sender, RoutedEventArgs e) {
+    private void CloseButton_Click(object sender, RoutedEventArgs e) {
       this.Close();
     }
   }
