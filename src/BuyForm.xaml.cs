@@ -11,7 +11,7 @@ namespace Project
         {
             this.InitializeComponent();
             Background = Statics.FormBackground;
-            WindowStyle = System.Windows.WindowStyle.None;
+            WindowStyle = WindowStyle.None;
 
 
             Statics.AddImageToButton(ContinueTrialButton, "onebit_07.png");
@@ -69,7 +69,7 @@ namespace Project
 
         private void BuyOnlineButton_Click(object sender, RoutedEventArgs e)
         {
-            System.Diagnostics.Process.Start("http://www.vendor.example/");
+            Process.Start("http://www.vendor.example/");
         }
 
     }
